@@ -8,6 +8,7 @@
  * fields read. A template element at the end holds an empty feature row.
  */
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Admin_EditPlan), @"mvc.1.0.view", @"/Views/Admin/EditPlan.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {

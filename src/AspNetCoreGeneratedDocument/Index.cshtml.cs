@@ -1,12 +1,13 @@
 /*
  * Renders the admin dashboard from a sequence of Reservation records: four summary cards and a
  * Recent Reservations table. The first two cards both print the sequence's count, and the last two
- * print a literal 0. The table loop skips reservations whose User or that User's Plan is null. For
+ * print a literal 0. The table loop skips reservations whose User or Plan is null. For
  * each remaining one it derives a zero-padded order id, a display status and formatted check-in
  * and check-out text, then writes the row. Each Count() call and the loop enumerate Model
  * separately.
  */
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Admin_Index), @"mvc.1.0.view", @"/Views/Admin/Index.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
@@ -261,17 +262,17 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
                                          foreach (var r in Model)
                                         {
                                             // plan holds the reservation's User, not a Plan. The
-                                            // guest name and email, and the plan name via
-                                            // plan.Plan, are all read through it.
+                                            // guest name and email are read through it; the plan
+                                            // name comes from r.Plan.
                                             var plan = r.User;
                                             // Built before the skip check. ReservationId 42 pads
                                             // to "GP000042". PadLeft only adds zeros and never
                                             // trims, so 1234567 gives "GP1234567".
                                             var orderId = $"GP{r.ReservationId.ToString().PadLeft(6, '0')}";
-                                            // Rows without a user or without that user's plan are
+                                            // Rows without a user or without a plan are
                                             // left out, so the table can hold fewer rows than the
                                             // cards count.
-                                            if (r.User == null || r.User.Plan == null)
+                                            if (r.User == null || r.Plan == null)
                                             {
                                                 continue;
                                             }
@@ -291,9 +292,9 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
                                                 _ => "Pending"
                                             };
                                             // After the skip above, Plan is non-null here, so the
-                                            // location column shows the user's plan name, the same
-                                            // as the Plan Name column.
-                                            var location = plan.Plan?.Name ?? "Unknown Location";
+                                            // location column shows the reservation's plan name, the
+                                            // same as the Plan Name column.
+                                            var location = r.Plan?.Name ?? "Unknown Location";
 
 #line default
 #line hidden
@@ -313,7 +314,7 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
             WriteLiteral("</span></td>\r\n                                                <td><span>");
 #nullable restore
 #line 115 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
-                                                                  Write(plan.Plan?.Name ?? "Unknown Plan");
+                                                                  Write(r.Plan?.Name ?? "Unknown Plan");
 
 #line default
 #line hidden
@@ -394,9 +395,8 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
 #line 128 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
                                                          // Prints a three-letter month, a two-digit day, a
                                                          // four-digit year and a 12-hour time with an AM/PM
-                                                         // marker, using the current culture's names. A null
-                                                         // date shows the fixed message instead.
-                                                         Write(r.CheckIn == null ? "No Check-in date" : r.CheckIn.Value.ToString("MMM dd, yyyy h:mm tt"));
+                                                         // marker, using the current culture's names.
+                                                         Write(r.CheckIn.ToString("MMM dd, yyyy h:mm tt"));
 
 #line default
 #line hidden
@@ -404,9 +404,8 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
             WriteLiteral("</span>\r\n                                                        <span>");
 #nullable restore
 #line 129 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
-                                                         // Check-out follows the same rule as check-in, with
-                                                         // its own message when the date is null.
-                                                         Write(r.CheckOut == null ? "No Check-out date" : r.CheckOut.Value.ToString("MMM dd, yyyy h:mm tt"));
+                                                         // Check-out follows the same rule as check-in.
+                                                         Write(r.CheckOut.ToString("MMM dd, yyyy h:mm tt"));
 
 #line default
 #line hidden
