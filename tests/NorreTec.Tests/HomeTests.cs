@@ -16,7 +16,7 @@ public class HomeTests(SiteFactory site)
     [InlineData("/Home/Error", "<h1>Error</h1>")]
     public async Task PageShowsItsData(string url, string expected)
     {
-        var response = await site.CreateClient().GetAsync(url);
+        var response = await site.Client().GetAsync(url);
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Contains(expected, await response.Content.ReadAsStringAsync());
     }
@@ -26,7 +26,7 @@ public class HomeTests(SiteFactory site)
     [InlineData("/Home/CabinDetails/9999")]
     public async Task UnknownItemIsNotFound(string url)
     {
-        var response = await site.CreateClient().GetAsync(url);
+        var response = await site.Client().GetAsync(url);
         Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
     }
 }

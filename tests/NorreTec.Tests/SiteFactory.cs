@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 
@@ -8,6 +9,27 @@ public class SiteFactory : WebApplicationFactory<Program>
 {
     protected override void ConfigureWebHost(IWebHostBuilder builder) =>
         builder.UseSetting("DatabasePath", Path.Combine(Path.GetTempPath(), $"norretec-test-{Guid.NewGuid()}.db"));
+
+    public HttpClient Client() => CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
+
+    // A client signed in as a new guest with the given email.
+    public async Task<HttpClient> RegisterAsync(string email)
+    {
+        var client = Client();
+        await PostFormAsync(client, "/Account/Register", "/Account/Register", new()
+        {
+            ["FirstName"] = "Ana", ["LastName"] = "Reyes", ["Email"] = email, ["password"] = "secreto1"
+        });
+        return client;
+    }
+
+    // Posts the fields with the antiforgery token of the form on pageUrl.
+    public static async Task<HttpResponseMessage> PostFormAsync(HttpClient client, string pageUrl, string postUrl, Dictionary<string, string> fields)
+    {
+        var page = await client.GetStringAsync(pageUrl);
+        fields["__RequestVerificationToken"] = Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+        return await client.PostAsync(postUrl, new FormUrlEncodedContent(fields));
+    }
 }
 
 [CollectionDefinition("site")]

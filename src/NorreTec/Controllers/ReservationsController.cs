@@ -58,6 +58,7 @@ namespace NorreTec.Controllers
             {
                 reservation.EstadoReserva = EstadoReserva.Pendiente;
                 reservation.FechaReserva = DateTime.Now;
+                reservation.ClienteId = int.Parse(User.FindFirstValue(ClaimTypes.NameIdentifier)!);
 
                 // Simple calculation
                 var cabin = await db.Cabins.FindAsync(reservation.CabinId);
