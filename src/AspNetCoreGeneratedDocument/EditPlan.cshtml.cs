@@ -69,9 +69,9 @@ namespace AspNetCoreGeneratedDocument
         #pragma warning restore 0169
         /// <summary>
         /// Assigned to the form helper's Action property; the helper builds the form's action
-        /// attribute from it.
+        /// attribute from it, keeping the current id, so the form posts to /Admin/EditPlan/{id}.
         /// </summary>
-        private static readonly string __tagHelperAttributeValue_0 = "~/Views/Admin/Dashboard.cshtml";
+        private static readonly string __tagHelperAttributeValue_0 = "EditPlan";
         /// <summary>
         /// Makes the form submit with POST. For a non-GET method the FormTagHelper also adds an
         /// antiforgery token field by default.

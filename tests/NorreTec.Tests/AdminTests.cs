@@ -1,0 +1,61 @@
+using System.Net;
+using System.Text.RegularExpressions;
+
+namespace NorreTec.Tests;
+
+[Collection("site")]
+public class AdminTests(SiteFactory site)
+{
+    [Fact]
+    public async Task DashboardShowsAReservationWithItsClientAndPlan()
+    {
+        var client = await site.RegisterAsync("panel@example.com");
+        await SiteFactory.PostFormAsync(client, "/Reservations/Create", "/Reservations/Create", new()
+        {
+            ["CabinId"] = "2", ["PlanId"] = "3", ["CheckIn"] = "2027-05-01", ["CheckOut"] = "2027-05-03"
+        });
+        var page = await client.GetStringAsync("/Admin");
+        Assert.Contains("panel@example.com", page);
+        Assert.Contains("Aventura", page);
+        Assert.Contains("May 01, 2027", page);
+        Assert.Equal("/Reservations", (await client.GetAsync("/Admin/Reservation")).Headers.Location!.OriginalString);
+    }
+
+    [Theory]
+    [InlineData("/Admin/ManagePlans", "/Admin/EditPlan/2")]
+    [InlineData("/Admin/EditPlan/3", "Kayak rental")]
+    public async Task PlanPagesShowTheirData(string url, string expected)
+    {
+        var client = await site.RegisterAsync($"planes{url.Length}@example.com");
+        var response = await client.GetAsync(url);
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Contains(expected, await response.Content.ReadAsStringAsync());
+        Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("/Admin/EditPlan/9999")).StatusCode);
+    }
+
+    [Fact]
+    public async Task EditPlanSavesTheRenderedFormAndRefusesAnEmptyName()
+    {
+        var client = await site.RegisterAsync("editor@example.com");
+        var action = Regex.Match(await client.GetStringAsync("/Admin/EditPlan/1"), "<form method=\"post\" action=\"([^\"]+)\"").Groups[1].Value;
+        Dictionary<string, string> Form(string name) => new()
+        {
+            ["Name"] = name, ["Description"] = "Two nights for two", ["Capital"] = "2", ["Price"] = "1750.50",
+            ["model.Features[0].Name"] = "Breakfast in bed", ["model.Features[0].Description"] = "",
+            ["model.Features[1].Name"] = "Wine", ["model.Features[1].Description"] = "A bottle at arrival"
+        };
+
+        var refused = await SiteFactory.PostFormAsync(client, "/Admin/EditPlan/1", action, Form(""));
+        Assert.Equal(HttpStatusCode.OK, refused.StatusCode);
+        Assert.Contains("<h1>Escapada</h1>", await client.GetStringAsync("/Admin/EditPlan/1"));
+
+        var saved = await SiteFactory.PostFormAsync(client, "/Admin/EditPlan/1", action, Form("Escapada larga"));
+        Assert.Equal("/Admin/ManagePlans", saved.Headers.Location!.OriginalString);
+        var page = await client.GetStringAsync("/Admin/EditPlan/1");
+        Assert.Contains("value=\"1750.5\"", page);
+        Assert.Contains("value=\"Breakfast in bed\"", page);
+        Assert.Contains("A bottle at arrival", page);
+        Assert.DoesNotContain("Late check-out", page);
+        Assert.Contains("Escapada larga", await client.GetStringAsync("/Admin/ManagePlans"));
+    }
+}
