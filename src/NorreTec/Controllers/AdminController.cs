@@ -27,7 +27,7 @@ public class AdminController : Controller
     public async Task<IActionResult> EditPlan(int id)
     {
         using var db = new ApplicationDbContext();
-        var plan = await db.Plans.Include(p => p.PlanFeatures).ThenInclude(pf => pf.Feature).FirstOrDefaultAsync(p => p.Id == id);
+        var plan = await FindPlanAsync(db, id);
         if (plan == null) return NotFound();
         return View(plan);
     }
@@ -38,7 +38,7 @@ public class AdminController : Controller
     public async Task<IActionResult> EditPlan(int id, Plan plan, [Bind(Prefix = "model.Features")] List<Feature> features)
     {
         using var db = new ApplicationDbContext();
-        var existing = await db.Plans.Include(p => p.PlanFeatures).ThenInclude(pf => pf.Feature).FirstOrDefaultAsync(p => p.Id == id);
+        var existing = await FindPlanAsync(db, id);
         if (existing == null) return NotFound();
 
         if (!ModelState.IsValid)
@@ -56,6 +56,10 @@ public class AdminController : Controller
         await db.SaveChangesAsync();
         return RedirectToAction(nameof(ManagePlans));
     }
+
+    // The plan with its features, as the edit page shows them and the save replaces them.
+    private static Task<Plan?> FindPlanAsync(ApplicationDbContext db, int id) =>
+        db.Plans.Include(p => p.PlanFeatures).ThenInclude(pf => pf.Feature).FirstOrDefaultAsync(p => p.Id == id);
 
     // The dashboard's "View all" link.
     public IActionResult Reservation() => RedirectToAction("Index", "Reservations");
