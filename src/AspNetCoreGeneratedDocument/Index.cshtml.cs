@@ -1,10 +1,10 @@
 /*
  * Renders the admin dashboard from a sequence of Reservation records: four summary cards and a
- * Recent Reservations table. The first two cards both print the sequence's count, and the last two
- * print a literal 0. The table loop skips reservations whose User or Plan is null. For
- * each remaining one it derives a zero-padded order id, a display status and formatted check-in
- * and check-out text, then writes the row. Each Count() call and the loop enumerate Model
- * separately.
+ * Recent Reservations table. The first card prints the count of today's check-ins over the
+ * sequence's count, the second the count of this week's check-ins, and the last two print a literal
+ * 0. The table loop skips reservations whose User or Plan is null. For each remaining one it
+ * derives a zero-padded order id, a display status and formatted check-in and check-out text, then
+ * writes the row. Each Count() call and the loop enumerate Model separately.
  */
 #pragma warning disable 1591
 [assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Admin_Index), @"mvc.1.0.view", @"/Views/Admin/Index.cshtml")]
@@ -99,8 +99,9 @@ namespace AspNetCoreGeneratedDocument
 #line 20 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
                         // Count() on an IEnumerable walks the sequence unless it is a collection,
                         // so this and the two calls below may each enumerate the model again. The
-                        // number includes reservations the table later skips.
-                        Write(Model.Count());
+                        // numbers include reservations the table later skips. This one counts
+                        // check-ins on today's date.
+                        Write(Model.Count(r => r.CheckIn.Date == DateTime.Today));
 
 #line default
 #line hidden
@@ -138,8 +139,8 @@ namespace AspNetCoreGeneratedDocument
                         <div>");
 #nullable restore
 #line 31 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
-                        // Uses the same count of every reservation in the model as the first card.
-                        Write(Model.Count());
+                        // Counts check-ins in the current week, Sunday to Saturday.
+                        Write(Model.Count(r => r.CheckIn.Date >= DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek) && r.CheckIn.Date < DateTime.Today.AddDays(7 - (int)DateTime.Today.DayOfWeek)));
 
 #line default
 #line hidden
@@ -291,10 +292,8 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
                                                 _ when r.IsPaid == true => "Confirmed",
                                                 _ => "Pending"
                                             };
-                                            // After the skip above, Plan is non-null here, so the
-                                            // location column shows the reservation's plan name, the
-                                            // same as the Plan Name column.
-                                            var location = r.Plan?.Name ?? "Unknown Location";
+                                            // The location column shows the reservation's cabin.
+                                            var location = r.Cabana?.Nombre ?? "Unknown Location";
 
 #line default
 #line hidden

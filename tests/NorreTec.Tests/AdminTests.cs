@@ -21,6 +21,26 @@ public class AdminTests(SiteFactory site)
         Assert.Equal("/Reservations", (await client.GetAsync("/Admin/Reservation")).Headers.Location!.OriginalString);
     }
 
+    // The first two cards count only today's and this week's check-ins, never all reservations.
+    [Fact]
+    public async Task DashboardCardsCountTodaysAndThisWeeksCheckIns()
+    {
+        var client = await site.RegisterAsync("tarjetas@example.com");
+        foreach (var days in new[] { 0, 14 })
+        {
+            var checkIn = DateTime.Today.AddDays(days);
+            await SiteFactory.PostFormAsync(client, "/Reservations/Create", "/Reservations/Create", new()
+            {
+                ["CabinId"] = "1", ["CheckIn"] = checkIn.ToString("yyyy-MM-dd"), ["CheckOut"] = checkIn.AddDays(1).ToString("yyyy-MM-dd")
+            });
+        }
+        var page = await client.GetStringAsync("/Admin");
+        var cards = Regex.Matches(page, "<div>(\\d+) Reservations</div>").Select(m => int.Parse(m.Groups[1].Value)).ToList();
+        var total = int.Parse(Regex.Match(page, "(\\d+) total reservations").Groups[1].Value);
+        Assert.InRange(cards[0], 1, total - 1);
+        Assert.InRange(cards[1], cards[0], total - 1);
+    }
+
     [Theory]
     [InlineData("/Admin/ManagePlans", "/Admin/EditPlan/2")]
     [InlineData("/Admin/EditPlan/3", "Kayak rental")]

@@ -62,4 +62,27 @@ public class ReservationTests(SiteFactory site)
         var edit = await client.GetAsync($"/Reservations/Edit/{id}");
         Assert.StartsWith("/Account/AccessDenied", edit.Headers.Location!.PathAndQuery);
     }
+
+    [Fact]
+    public async Task AnotherClientsReservationIsNeitherListedEditedNorCancelled()
+    {
+        var owner = await site.RegisterAsync("duena@example.com");
+        await BookAsync(owner, "1", "2027-09-01", "2027-09-02");
+        var id = await LastIdAsync(owner);
+        var other = await site.RegisterAsync("ajeno@example.com");
+
+        Assert.DoesNotContain($"/Reservations/Edit/{id}\"", await other.GetStringAsync("/Reservations"));
+        Assert.StartsWith("/Account/AccessDenied", (await other.GetAsync($"/Reservations/Edit/{id}")).Headers.Location!.PathAndQuery);
+        var edit = await SiteFactory.PostFormAsync(other, "/Reservations/Create", $"/Reservations/Edit/{id}", new()
+        {
+            ["Id"] = id, ["CabinId"] = "2", ["CheckIn"] = "2027-09-01", ["CheckOut"] = "2027-09-05"
+        });
+        var cancel = await SiteFactory.PostFormAsync(other, "/Reservations/Create", $"/Reservations/Cancel/{id}", new());
+        Assert.StartsWith("/Account/AccessDenied", edit.Headers.Location!.PathAndQuery);
+        Assert.StartsWith("/Account/AccessDenied", cancel.Headers.Location!.PathAndQuery);
+
+        var list = await owner.GetStringAsync("/Reservations");
+        Assert.Contains("₱2500.00", list);
+        Assert.Contains("Pendiente", list);
+    }
 }

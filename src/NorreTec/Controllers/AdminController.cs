@@ -15,7 +15,7 @@ public class AdminController : Controller
     public async Task<IActionResult> Index()
     {
         using var db = new ApplicationDbContext();
-        return View(await db.Reserva.Include(r => r.Cliente).Include(r => r.Plan).ToListAsync());
+        return View(await db.Reserva.Include(r => r.Cliente).Include(r => r.Plan).Include(r => r.Cabana).ToListAsync());
     }
 
     public async Task<IActionResult> ManagePlans()

@@ -10,6 +10,9 @@ namespace NorreTec.Controllers
     [Authorize]
     public class ReservationsController : Controller
     {
+        // The signed-in user's id, which is the ClienteId of their reservations.
+        private int CurrentClienteId => int.Parse(User.FindFirstValue(ClaimTypes.NameIdentifier)!);
+
         // GET: Reservations
         public async Task<IActionResult> Index()
         {
@@ -18,7 +21,8 @@ namespace NorreTec.Controllers
             var query = db.Reserva
                 .Include(r => r.Cabana)
                 .Include(r => r.Plan)
-                .Include(r => r.Cliente);
+                .Include(r => r.Cliente)
+                .Where(r => r.ClienteId == CurrentClienteId);
 
             var reservations = await query.ToListAsync();
             return View(reservations);
@@ -45,7 +49,7 @@ namespace NorreTec.Controllers
         // POST: Reservations/Create
         [HttpPost]
         [ValidateAntiForgeryToken]
-        public async Task<IActionResult> Create(Reservation reservation)
+        public async Task<IActionResult> Create([Bind("CabinId,PlanId,CheckIn,CheckOut")] Reservation reservation)
         {
             using var db = new ApplicationDbContext();
 
@@ -54,11 +58,16 @@ namespace NorreTec.Controllers
                 ModelState.AddModelError("CheckIn", "CheckIn must be before CheckOut");
             }
 
+            if (await db.Cabins.AnyAsync(c => c.Id == reservation.CabinId && !c.Disponibilidad))
+            {
+                ModelState.AddModelError("CabinId", "This cabin is not available");
+            }
+
             if (ModelState.IsValid)
             {
                 reservation.EstadoReserva = EstadoReserva.Pendiente;
                 reservation.FechaReserva = DateTime.Now;
-                reservation.ClienteId = int.Parse(User.FindFirstValue(ClaimTypes.NameIdentifier)!);
+                reservation.ClienteId = CurrentClienteId;
 
                 // Simple calculation
                 var cabin = await db.Cabins.FindAsync(reservation.CabinId);
@@ -86,6 +95,7 @@ namespace NorreTec.Controllers
 
             var reservation = await db.Reserva.FindAsync(id);
             if (reservation == null) return NotFound();
+            if (reservation.ClienteId != CurrentClienteId) return Forbid();
 
             if (reservation.EstadoReserva != EstadoReserva.Pendiente)
             {
@@ -107,6 +117,7 @@ namespace NorreTec.Controllers
 
             var existing = await db.Reserva.AsNoTracking().FirstOrDefaultAsync(r => r.Id == id);
             if (existing == null) return NotFound();
+            if (existing.ClienteId != CurrentClienteId) return Forbid();
             if (existing.EstadoReserva != EstadoReserva.Pendiente) return Forbid();
 
             if (reservation.CheckIn >= reservation.CheckOut)
@@ -151,6 +162,7 @@ namespace NorreTec.Controllers
             var reservation = await db.Reserva.FindAsync(id);
 
             if (reservation == null) return NotFound();
+            if (reservation.ClienteId != CurrentClienteId) return Forbid();
 
             if (reservation.EstadoReserva == EstadoReserva.Pendiente)
             {
