@@ -10,10 +10,7 @@ public class AdminTests(SiteFactory site)
     public async Task DashboardShowsAReservationWithItsClientAndPlan()
     {
         var client = await site.RegisterAsync("panel@example.com");
-        await SiteFactory.PostFormAsync(client, "/Reservations/Create", "/Reservations/Create", new()
-        {
-            ["CabinId"] = "2", ["PlanId"] = "3", ["CheckIn"] = "2027-05-01", ["CheckOut"] = "2027-05-03"
-        });
+        await SiteFactory.BookAsync(client, "2", "2027-05-01", "2027-05-03", planId: "3");
         var page = await client.GetStringAsync("/Admin");
         Assert.Contains("panel@example.com", page);
         Assert.Contains("Aventura", page);
@@ -29,10 +26,7 @@ public class AdminTests(SiteFactory site)
         foreach (var days in new[] { 0, 14 })
         {
             var checkIn = DateTime.Today.AddDays(days);
-            await SiteFactory.PostFormAsync(client, "/Reservations/Create", "/Reservations/Create", new()
-            {
-                ["CabinId"] = "1", ["CheckIn"] = checkIn.ToString("yyyy-MM-dd"), ["CheckOut"] = checkIn.AddDays(1).ToString("yyyy-MM-dd")
-            });
+            await SiteFactory.BookAsync(client, "1", checkIn.ToString("yyyy-MM-dd"), checkIn.AddDays(1).ToString("yyyy-MM-dd"));
         }
         var page = await client.GetStringAsync("/Admin");
         var cards = Regex.Matches(page, "<div>(\\d+) Reservations</div>").Select(m => int.Parse(m.Groups[1].Value)).ToList();

@@ -6,12 +6,6 @@ namespace NorreTec.Tests;
 [Collection("site")]
 public class ReservationTests(SiteFactory site)
 {
-    private static Task<HttpResponseMessage> BookAsync(HttpClient client, string cabinId, string checkIn, string checkOut) =>
-        SiteFactory.PostFormAsync(client, "/Reservations/Create", "/Reservations/Create", new()
-        {
-            ["CabinId"] = cabinId, ["PlanId"] = "1", ["CheckIn"] = checkIn, ["CheckOut"] = checkOut
-        });
-
     // The id of the newest pending reservation in the list.
     private static async Task<string> LastIdAsync(HttpClient client) =>
         Regex.Matches(await client.GetStringAsync("/Reservations"), "/Reservations/Edit/(\\d+)").Last().Groups[1].Value;
@@ -20,7 +14,7 @@ public class ReservationTests(SiteFactory site)
     public async Task BookingListsItWithTheCabinPriceTimesTheNights()
     {
         var client = await site.RegisterAsync("reserva@example.com");
-        var response = await BookAsync(client, "1", "2027-01-10", "2027-01-13");
+        var response = await SiteFactory.BookAsync(client, "1", "2027-01-10", "2027-01-13");
         Assert.Equal("/Reservations", response.Headers.Location!.OriginalString);
         var list = await client.GetStringAsync("/Reservations");
         Assert.Contains("Ana Reyes", list);
@@ -31,7 +25,7 @@ public class ReservationTests(SiteFactory site)
     public async Task CheckOutBeforeCheckInShowsTheFormAgain()
     {
         var client = await site.RegisterAsync("fechas@example.com");
-        var response = await BookAsync(client, "1", "2027-02-10", "2027-02-08");
+        var response = await SiteFactory.BookAsync(client, "1", "2027-02-10", "2027-02-08");
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Contains("CheckIn must be before CheckOut", await response.Content.ReadAsStringAsync());
     }
@@ -40,7 +34,7 @@ public class ReservationTests(SiteFactory site)
     public async Task EditChangesCabinDatesAndTotal()
     {
         var client = await site.RegisterAsync("cambio@example.com");
-        await BookAsync(client, "1", "2027-03-01", "2027-03-04");
+        await SiteFactory.BookAsync(client, "1", "2027-03-01", "2027-03-04");
         var id = await LastIdAsync(client);
         var response = await SiteFactory.PostFormAsync(client, $"/Reservations/Edit/{id}", $"/Reservations/Edit/{id}", new()
         {
@@ -54,7 +48,7 @@ public class ReservationTests(SiteFactory site)
     public async Task CancelledReservationCannotBeEdited()
     {
         var client = await site.RegisterAsync("cancela@example.com");
-        await BookAsync(client, "2", "2027-04-01", "2027-04-02");
+        await SiteFactory.BookAsync(client, "2", "2027-04-01", "2027-04-02");
         var id = await LastIdAsync(client);
         await SiteFactory.PostFormAsync(client, "/Reservations", $"/Reservations/Cancel/{id}", new());
 
@@ -67,7 +61,7 @@ public class ReservationTests(SiteFactory site)
     public async Task AnotherClientsReservationIsNeitherListedEditedNorCancelled()
     {
         var owner = await site.RegisterAsync("duena@example.com");
-        await BookAsync(owner, "1", "2027-09-01", "2027-09-02");
+        await SiteFactory.BookAsync(owner, "1", "2027-09-01", "2027-09-02");
         var id = await LastIdAsync(owner);
         var other = await site.RegisterAsync("ajeno@example.com");
 

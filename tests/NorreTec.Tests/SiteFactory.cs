@@ -23,6 +23,13 @@ public class SiteFactory : WebApplicationFactory<Program>
         return client;
     }
 
+    // Books the cabin through the reservation form.
+    public static Task<HttpResponseMessage> BookAsync(HttpClient client, string cabinId, string checkIn, string checkOut, string planId = "1") =>
+        PostFormAsync(client, "/Reservations/Create", "/Reservations/Create", new()
+        {
+            ["CabinId"] = cabinId, ["PlanId"] = planId, ["CheckIn"] = checkIn, ["CheckOut"] = checkOut
+        });
+
     // Posts the fields with the antiforgery token of the form on pageUrl.
     public static async Task<HttpResponseMessage> PostFormAsync(HttpClient client, string pageUrl, string postUrl, Dictionary<string, string> fields)
     {
