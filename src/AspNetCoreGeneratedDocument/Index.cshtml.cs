@@ -262,10 +262,9 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
                                          // or limiting.
                                          foreach (var r in Model)
                                         {
-                                            // plan holds the reservation's User, not a Plan. The
-                                            // guest name and email are read through it; the plan
-                                            // name comes from r.Plan.
-                                            var plan = r.User;
+                                            // The guest name and email are read through user; the
+                                            // plan name comes from r.Plan.
+                                            var user = r.User;
                                             // Built before the skip check. ReservationId 42 pads
                                             // to "GP000042". PadLeft only adds zeros and never
                                             // trims, so 1234567 gives "GP1234567".
@@ -330,7 +329,7 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
 #line 118 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
                                                                  // Avatar initial: the first character of FirstName,
                                                                  // uppercased with the current culture's rules.
-                                                                 Write(plan.FirstName.Substring(0, 1).ToUpper());
+                                                                 Write(user.FirstName.Substring(0, 1).ToUpper());
 
 #line default
 #line hidden
@@ -340,7 +339,7 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
             "                                 <span>");
 #nullable restore
 #line 120 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
-                                                                     Write(plan.FirstName);
+                                                                     Write(user.FirstName);
 
 #line default
 #line hidden
@@ -350,7 +349,7 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
 #line 120 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
                                                                                     // Name parts are written and encoded separately,
                                                                                     // joined by one literal space.
-                                                                                    Write(plan.LastName);
+                                                                                    Write(user.LastName);
 
 #line default
 #line hidden
@@ -362,7 +361,7 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
 #nullable restore
 #line 121 "C:\Users\user\Desktop\NorreTec\Views\Admin\Index.cshtml"
                                                                            // The email shows under the name as encoded text.
-                                                                           Write(plan.Email);
+                                                                           Write(user.Email);
 
 #line default
 #line hidden
