@@ -515,7 +515,7 @@ WriteAttributeValue("", 7948, Url.Action("ManagePlans"), 7948, 32, false);
 #line 32 "C:\Users\user\Desktop\NorreTec\Views\Admin\EditPlan.cshtml"
 // Action comes from the static field. The asp-action attribute is also recorded on the context, so
 // it shows among the tag's attributes.
-__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Action = (string)__tagHelperAttributeValue_0;
+__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Action = __tagHelperAttributeValue_0;
 
 #line default
 #line hidden
@@ -524,7 +524,7 @@ __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Action = (string)__tagHelper
 #nullable restore
 #line 32 "C:\Users\user\Desktop\NorreTec\Views\Admin\EditPlan.cshtml"
 // Sets the form's method to post through the helper, which writes it onto the rendered form tag.
-__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Method = (string)__tagHelperAttributeValue_1;
+__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Method = __tagHelperAttributeValue_1;
 
 #line default
 #line hidden
