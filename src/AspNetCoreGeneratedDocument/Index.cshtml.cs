@@ -277,14 +277,13 @@ WriteAttributeValue("", 2228, Url.Action("Reservation"), 2228, 24, false);
                                                 continue;
                                             }
 
-                                            var baseStatus = r.Status;
                                             // Completed and Cancelled take priority over payment,
                                             // and the match is exact and case-sensitive.
                                             // "Cancelled" shows Rejected. Any other status,
                                             // lowercase "completed" included, shows Confirmed when
                                             // IsPaid is true and Pending otherwise, for example a
                                             // null Status with IsPaid false.
-                                            var status = baseStatus switch
+                                            var status = r.Status switch
                                             {
                                                 "Completed" => "Completed",
                                                 "Cancelled" => "Rejected",
